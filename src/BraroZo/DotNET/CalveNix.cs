@@ -11,6 +11,176 @@ using BraroZo.CPP;
 
 namespace BraroZo.DotNET
 {
+	public enum Direction
+	{
+		Up,
+
+		Down,
+
+		Left,
+
+		Right,
+
+		Forward,
+
+		Backward
+	}
+	public enum ServerOrientation
+	{
+		Unknown,
+
+		YUp,
+
+		ZUp
+	}
+	public enum StreamMode
+	{
+		ClientPull,
+
+		ClientPullPreFetch,
+
+		ServerPush
+	}
+	public enum Result
+	{
+		Unknown,
+
+		NotImplemented,
+
+		Success,
+
+		InvalidHostName,
+
+		InvalidMulticastIP,
+
+		ClientAlreadyConnected,
+
+		ClientConnectionFailed,
+
+		ServerAlreadyTransmittingMulticast,
+
+		ServerNotTransmittingMulticast,
+
+		NotConnected,
+
+		NoFrame,
+
+		InvalidIndex,
+
+		InvalidCameraName,
+
+		InvalidSubjectName,
+
+		InvalidSegmentName,
+
+		InvalidMarkerName,
+
+		InvalidDeviceName,
+
+		InvalidDeviceOutputName,
+
+		InvalidLatencySampleName,
+
+		CoLinearAxes,
+
+		LeftHandedAxes,
+
+		HapticAlreadySet
+	}
+	public enum TimecodeStandard
+	{
+		None,
+
+		PAL,
+
+		NTSC,
+
+		NTSCDrop,
+
+		Film
+	}
+	public enum DeviceType
+	{
+		Unknown,
+
+		ForcePlate,
+
+		Other
+	}
+	public enum Unit
+	{
+		Unknown,
+
+		Volt,
+
+		Newton,
+
+		NewtonMeter,
+
+		Meter,
+
+		Kilogram,
+
+		Second,
+
+		Ampere,
+
+		Kelvin,
+
+		Mole,
+
+		Candela,
+
+		Radian,
+
+		Steradian,
+
+		MeterSquared,
+
+		MeterCubed,
+
+		MeterPerSecond,
+
+		MeterPerSecondSquared,
+
+		RadianPerSecond,
+
+		RadianPerSecondSquared,
+
+		Hertz,
+
+		Joule,
+
+		Watt,
+
+		Pascal,
+
+		Lumen,
+
+		Lux,
+
+		Coulomb,
+
+		Ohm,
+
+		Farad,
+
+		Weber,
+
+		Tesla,
+
+		Henry,
+
+		Siemens,
+
+		Becquerel,
+
+		Gray,
+
+		Sievert,
+
+		Katal
+	}
 	public class Output_GetVersion
 	{
 		public uint Major;
@@ -568,6 +738,11 @@ namespace BraroZo.DotNET
 	{
 		private unsafe CPP.Client* m_pClient;
 
+		public unsafe Client()
+		{
+			m_pClient = NativeModule.CreateClient();
+		}
+
 		private unsafe void ReleaseNativeClient()
 		{
 			// Copy the pointer to a local so the null check and both native calls act on one
@@ -882,5 +1057,196 @@ namespace BraroZo.CPP
 	internal struct Output_GetDeviceOutputSubsamples
 	{
 		private int Storage;
+	}
+	namespace Direction
+	{
+		internal enum Enum
+		{
+			Up,
+
+			Down,
+
+			Left,
+
+			Right,
+
+			Forward,
+
+			Backward
+		}
+	}
+	namespace ServerOrientation
+	{
+		internal enum Enum
+		{
+			Unknown,
+
+			YUp,
+
+			ZUp
+		}
+	}
+	namespace StreamMode
+	{
+		internal enum Enum
+		{
+			ClientPull,
+
+			ClientPullPreFetch,
+
+			ServerPush
+		}
+	}
+	namespace Result
+	{
+		internal enum Enum
+		{
+			Unknown,
+
+			NotImplemented,
+
+			Success,
+
+			InvalidHostName,
+
+			InvalidMulticastIP,
+
+			ClientAlreadyConnected,
+
+			ClientConnectionFailed,
+
+			ServerAlreadyTransmittingMulticast,
+
+			ServerNotTransmittingMulticast,
+
+			NotConnected,
+
+			NoFrame,
+
+			InvalidIndex,
+
+			InvalidCameraName,
+
+			InvalidSubjectName,
+
+			InvalidSegmentName,
+
+			InvalidMarkerName,
+
+			InvalidDeviceName,
+
+			InvalidDeviceOutputName,
+
+			InvalidLatencySampleName,
+
+			CoLinearAxes,
+
+			LeftHandedAxes,
+
+			HapticAlreadySet
+		}
+	}
+	namespace TimecodeStandard
+	{
+		internal enum Enum
+		{
+			None,
+
+			PAL,
+
+			NTSC,
+
+			NTSCDrop,
+
+			Film
+		}
+	}
+	namespace DeviceType
+	{
+		internal enum Enum
+		{
+			Unknown,
+
+			ForcePlate,
+
+			Other
+		}
+	}
+	namespace Unit
+	{
+		internal enum Enum
+		{
+			Unknown,
+
+			Volt,
+
+			Newton,
+
+			NewtonMeter,
+
+			Meter,
+
+			Kilogram,
+
+			Second,
+
+			Ampere,
+
+			Kelvin,
+
+			Mole,
+
+			Candela,
+
+			Radian,
+
+			Steradian,
+
+			MeterSquared,
+
+			MeterCubed,
+
+			MeterPerSecond,
+
+			MeterPerSecondSquared,
+
+			RadianPerSecond,
+
+			RadianPerSecondSquared,
+
+			Hertz,
+
+			Joule,
+
+			Watt,
+
+			Pascal,
+
+			Lumen,
+
+			Lux,
+
+			Coulomb,
+
+			Ohm,
+
+			Farad,
+
+			Weber,
+
+			Tesla,
+
+			Henry,
+
+			Siemens,
+
+			Becquerel,
+
+			Gray,
+
+			Sievert,
+
+			Katal
+		}
 	}
 }
