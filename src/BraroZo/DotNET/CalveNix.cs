@@ -1,13 +1,10 @@
 using System;
 using System.Collections;
-using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
 using System.Security;
-using System.Security.Permissions;
 using System.Threading;
-using BraroZo.CPP;
 
 namespace BraroZo.DotNET
 {
