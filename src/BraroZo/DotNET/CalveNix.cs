@@ -808,7 +808,6 @@ namespace CrtImplementationDetails
 			RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
-				RuntimeHelpers.PrepareConstrainedRegions();
 				Monitor.Enter(@lock, ref lockTaken);
 				// The handler is prepared for a constrained region at registration time. At unload
 				// there may be no room left to compile it, so this work is done ahead.
@@ -852,7 +851,6 @@ namespace CrtImplementationDetails
 			RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
-				RuntimeHelpers.PrepareConstrainedRegions();
 				Monitor.Enter(@lock, ref lockTaken);
 				IEnumerator enumerator = GetEnumerator();
 				try
